@@ -38,7 +38,7 @@ internal sealed class _SmallBasicProgram
 		while (true) {
 			// g takes the values 1, 2 and 3, so there are three right turns and three 60-step
 			// sides. After those three turns the heading has changed by 270 degrees.
-			if (!global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((_SmallBasicProgram.g <= (global::Microsoft.SmallBasic.Library.Primitive)3d))) {
+			if (!global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.g <= (global::Microsoft.SmallBasic.Library.Primitive)3d)) {
 				break;
 			}
 			global::Microsoft.SmallBasic.Library.Turtle.TurnRight();
@@ -53,7 +53,7 @@ internal sealed class _SmallBasicProgram
 		global::Microsoft.SmallBasic.Library.Turtle.Angle = (global::Microsoft.SmallBasic.Library.Primitive)270d;
 		_SmallBasicProgram.g = (global::Microsoft.SmallBasic.Library.Primitive)1d;
 		while (true) {
-			if (!global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((_SmallBasicProgram.g <= (global::Microsoft.SmallBasic.Library.Primitive)3d))) {
+			if (!global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.g <= (global::Microsoft.SmallBasic.Library.Primitive)3d)) {
 				break;
 			}
 			global::Microsoft.SmallBasic.Library.Turtle.Move((global::Microsoft.SmallBasic.Library.Primitive)60d);
@@ -114,7 +114,7 @@ internal sealed class _SmallBasicProgram
 		while (true) {
 			// s takes the values 1 through 4, giving four 90-degree turns. That is one full
 			// revolution, which ends on the starting heading.
-			if (!global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((_SmallBasicProgram.s <= (global::Microsoft.SmallBasic.Library.Primitive)4d))) {
+			if (!global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.s <= (global::Microsoft.SmallBasic.Library.Primitive)4d)) {
 				break;
 			}
 			global::Microsoft.SmallBasic.Library.Turtle.TurnLeft();
@@ -125,7 +125,7 @@ internal sealed class _SmallBasicProgram
 	{
 		_SmallBasicProgram.s = (global::Microsoft.SmallBasic.Library.Primitive)1d;
 		while (true) {
-			if (!global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean((_SmallBasicProgram.s <= (global::Microsoft.SmallBasic.Library.Primitive)4d))) {
+			if (!global::Microsoft.SmallBasic.Library.Primitive.ConvertToBoolean(_SmallBasicProgram.s <= (global::Microsoft.SmallBasic.Library.Primitive)4d)) {
 				break;
 			}
 			global::Microsoft.SmallBasic.Library.Turtle.TurnRight();
